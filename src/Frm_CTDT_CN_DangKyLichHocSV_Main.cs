@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using LinhTinh;
@@ -40,26 +41,54 @@ namespace CTDT_CN_DangKyLichHocSV
         #region Phần xử lý thao tác
         private void barButtonItem_Xoa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            gridView_dangKyLichHoc.DeleteSelectedRows();
         }
 
         private void barButtonItem_Luu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            try
+            {
+                thongTinNenBindingSource.EndEdit();
+                thongTinNenTableAdapter.Update(qLTDHDataSet.thongTinNen);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, DanhMuc.thongBao);
+            }
         }
 
         private void barButtonItem_nap_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            thongTinNenTableAdapter.Fill(qLTDHDataSet.thongTinNen);
         }
 
         private void barButtonItem_in_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            gridControl_dangKyLichHoc.ShowPrintPreview();
         }
 
         private void barButtonItem_xuat_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            SaveFileDialog dlg = new SaveFileDialog();
+            dlg.Filter = "XML (*.xml)|*.xml";
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                qLTDHDataSet.thongTinNen.WriteXml(dlg.FileName);
+            }
         }
 
         private void barButtonItem_nhap_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Filter = "XML (*.xml)|*.xml";
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                // Rows already in the list stay as they are; the others come in as new rows,
+                // which Lưu then saves.
+                DataTable bang = qLTDHDataSet.thongTinNen.Clone();
+                bang.ReadXml(dlg.FileName);
+                qLTDHDataSet.thongTinNen.Merge(bang);
+            }
         }
         #endregion
 

@@ -221,11 +221,10 @@ namespace CTDT_CN_DangKyLichHocSV
                             // groups are not loaded.
                             _soTinChiQuiDinh += Convert.ToInt16(tbl_danhSachMonQuiDinh.Rows[i][2].ToString());
                         }
-                        // Example: mandatory subjects of 4, 3 and 3 credits give 10, so 25 - 10 =
-                        // 15 credits are left for electives. When no mandatory rows come back,
-                        // this line is skipped and _soTinChiTuChon keeps its earlier value.
-                        _soTinChiTuChon = _soTinChiTong - _soTinChiQuiDinh;
                     }
+                    // Example: mandatory subjects of 4, 3 and 3 credits give 10, so 25 - 10 =
+                    // 15 credits are left for electives; with no mandatory subject, all 25.
+                    _soTinChiTuChon = _soTinChiTong - _soTinChiQuiDinh;
                     labelControl_tongTinChi.Text = _soTinChiTong.ToString();
                     labelControl_tinChiDaChon.Text = _soTinChiQuiDinh.ToString();
                     labelControl_tinChiConLai.Text = _soTinChiTuChon.ToString();
@@ -257,6 +256,7 @@ namespace CTDT_CN_DangKyLichHocSV
                         // current, which Load sets to 0.
                         labelControl_viTri.Text = ((_conTro + 1).ToString());
                         textBox_nhomMon.Text = _danhSachTenNhomMon[_conTro].ToString();
+                        this.ctdT_CN_DangKyLichHoc_DangKyMon_MonTuChonTableAdapter1.Fill(this.qLTDHDataSet.CTDT_CN_DangKyLichHoc_DangKyMon_MonTuChon, _maMonTuChon, _ngay, _khoa, _nganh, _lop, _danhSachMaNhomMon[_conTro].ToString());
                     }
                 }
             }
@@ -339,6 +339,9 @@ namespace CTDT_CN_DangKyLichHocSV
                     {
                         _danhSachTenMonTuChon.RemoveAt(_danhSachTenMonTuChon.Count - 1);
                     }
+                    // The credits of the removed electives are given back.
+                    _soTinChiTuChon = _soTinChiTong - _soTinChiQuiDinh;
+                    labelControl_tinChiConLai.Text = _soTinChiTuChon.ToString();
                     MessageBox.Show("Đã xóa");
                 }
             }
