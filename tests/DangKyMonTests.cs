@@ -67,7 +67,7 @@ namespace CTDT_CN_DangKyLichHocSV.Tests
         public void ChonSinhVien_HienMonQuiDinhTinChiVaNhomMonDau()
         {
             ChonSinhVien("CNTT", "KTPM", "KTPM01", "SV001");
-            Assert.Equal(new[] { "MH001", "MH002", "MH003" }, Cot0(Lay<GridControl>(form, "gridControl_dsMonQuiDinh").Luoi));
+            Assert.Equal(new[] { "MH001", "MH002", "MH003" }, Cot0(Lay<GridControl>(form, "gridControl_dsMonQuiDinh").Controls.OfType<DataGridView>().Single()));
             Assert.Equal(new[] { "25", "10", "15" }, new[] { Chu("labelControl_tongTinChi"), Chu("labelControl_tinChiDaChon"), Chu("labelControl_tinChiConLai") });
             Assert.Equal("CTĐT Kỹ thuật Phần mềm K01", Chu("labelControl_tenCTDT"));
             Assert.Equal(new[] { "1", "3", "Đại cương" }, new[] { Chu("labelControl_viTri"), Chu("labelControl_tong"), Chu("textBox_nhomMon") });

@@ -18,21 +18,25 @@ namespace CTDT_CN_DangKyLichHocSV.Tests
         {
             TaoCSDL();
             form = Mo(new Frm_CTDT_CN_DangKyLichHocSV_Main());
-            luoi = Lay<GridControl>(form, "gridControl_dangKyLichHoc").Luoi;
+            luoi = Lay<GridControl>(form, "gridControl_dangKyLichHoc").Controls.OfType<DataGridView>().Single();
+        }
+
+        ToolStrip ThanhCongCu
+        {
+            get { return Lay<BarDockControl>(form, "barDockControl1").Controls.OfType<ToolStrip>().Single(); }
         }
 
         void Bam(string nut)
         {
-            Lay<BarButtonItem>(form, nut).PerformClick();
+            ThanhCongCu.Items[nut].PerformClick();
         }
 
         [Fact]
         public void KhoiDong_HienThanhCongCuVaDanhSachDangKy()
         {
-            var thanh = Lay<BarDockControl>(form, "barDockControl1").Controls.OfType<ToolStrip>().Single();
             Assert.Equal(new[] { DanhMuc.xoa, DanhMuc.luu, DanhMuc.naplai, DanhMuc.InDanhSach, DanhMuc.xuat, DanhMuc.nhap, ThoiKhoaBieu.DangKy },
-                thanh.Items.OfType<ToolStripButton>().Select(b => b.Text));
-            Assert.Contains(form.Controls.Find("gridControl_dangKyLichHoc", false)[0].Controls.OfType<Label>(), l => l.Text == DanhMuc.sapXep);
+                ThanhCongCu.Items.OfType<ToolStripButton>().Select(b => b.Text));
+            Assert.Contains(Lay<GridControl>(form, "gridControl_dangKyLichHoc").Controls.OfType<Label>(), l => l.Text == DanhMuc.sapXep);
             Assert.Equal(4, luoi.Rows.Count);
             Assert.Equal(10, luoi.Columns.Count);
             Assert.Equal(new object[] { "SV002", "Trần Thị Bình", "KTPM K01", "Lập trình C#", "4", "Cơ sở ngành", "Qui định", "C# - Nhóm 1", "Thứ 2, tiết 1-4", "A1-101" },

@@ -97,8 +97,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 }
 
@@ -230,7 +229,7 @@ namespace DevExpress.XtraGrid
             Controls.Add(nhanNhom);
         }
 
-        public DataGridView Luoi { get; }
+        internal DataGridView Luoi { get; }
         public BaseView MainView { get; set; }
         public object MenuManager { get; set; }
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
@@ -322,7 +321,7 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
         public event ItemClickEventHandler ItemClick;
-        public void PerformClick() { ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
+        internal void PerformClick() { ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
     }
 
     public class BarButtonItem : BarItem { }
