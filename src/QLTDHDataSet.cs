@@ -87,11 +87,19 @@ namespace CTDT_CN_DangKyLichHocSV.QLTDHDataSetTableAdapters
             using (SqliteConnection ketNoi = KetNoi())
             {
                 ketNoi.Open();
-                return Lenh(ketNoi, sql, thamSo).ExecuteNonQuery();
+                return ThucHien(ketNoi, sql, thamSo);
             }
         }
 
-        static SqliteConnection KetNoi()
+        protected static int ThucHien(SqliteConnection ketNoi, string sql, params object[] thamSo)
+        {
+            using (SqliteCommand lenh = Lenh(ketNoi, sql, thamSo))
+            {
+                return lenh.ExecuteNonQuery();
+            }
+        }
+
+        protected static SqliteConnection KetNoi()
         {
             return new SqliteConnection(Properties.Settings.Default.QLTDHConnectionString);
         }
@@ -120,18 +128,26 @@ namespace CTDT_CN_DangKyLichHocSV.QLTDHDataSetTableAdapters
                 + " JOIN Phong p ON p.MAPHONG = lh.MaPhong ORDER BY sv.MaSinhVien, lh.MaLopHoc");
         }
 
-        /// <summary>Deletes the removed rows' registrations and inserts the added rows'.</summary>
+        /// <summary>Deletes the removed rows' registrations and inserts the added rows', all or none.</summary>
         public int Update(DataTable bang)
         {
             int soDong = 0;
-            foreach (DataRow dong in bang.Select(null, null, DataViewRowState.Deleted))
+            using (SqliteConnection ketNoi = KetNoi())
             {
-                soDong += ThucHien("DELETE FROM DangKyLopHoc WHERE MaSinhVien = @p0 AND MaLopHoc = @p1",
-                    dong["MaSinhVien", DataRowVersion.Original], dong["MaLopHoc", DataRowVersion.Original]);
-            }
-            foreach (DataRow dong in bang.Select(null, null, DataViewRowState.Added))
-            {
-                soDong += ThucHien(ThemDangKy, dong["MaSinhVien"], dong["MaLopHoc"]);
+                ketNoi.Open();
+                using (SqliteTransaction giaoDich = ketNoi.BeginTransaction())
+                {
+                    foreach (DataRow dong in bang.Select(null, null, DataViewRowState.Deleted))
+                    {
+                        soDong += ThucHien(ketNoi, "DELETE FROM DangKyLopHoc WHERE MaSinhVien = @p0 AND MaLopHoc = @p1",
+                            dong["MaSinhVien", DataRowVersion.Original], dong["MaLopHoc", DataRowVersion.Original]);
+                    }
+                    foreach (DataRow dong in bang.Select(null, null, DataViewRowState.Added))
+                    {
+                        soDong += ThucHien(ketNoi, ThemDangKy, dong["MaSinhVien"], dong["MaLopHoc"]);
+                    }
+                    giaoDich.Commit();
+                }
             }
             bang.AcceptChanges();
             return soDong;

@@ -30,5 +30,19 @@ namespace CTDT_CN_DangKyLichHocSV.Tests
             new CTDT_CN_DangKyLichHoc_DangKyMon_MonTuChonTableAdapter().Fill(bang, "ML00002", DateTime.Today, "CNTT", "KTPM", "KTPM02", "NM001");
             Assert.Equal(new[] { "MH004" }, Cot0(bang));
         }
+
+        [Fact]
+        public void LuuDanhSach_LoiThiKhongGhiGiDangDo()
+        {
+            TaoCSDL();
+            var ds = new QLTDHDataSet();
+            var boDoc = new thongTinNenTableAdapter();
+            boDoc.Fill(ds.thongTinNen);
+            ds.thongTinNen.Rows[0].Delete();
+            Dem("INSERT INTO DangKyLopHoc VALUES ('SV001', 'LH003A')");
+            ds.thongTinNen.Rows.Add("SV001", null, null, null, null, null, null, null, null, null, "LH003A");
+            Assert.ThrowsAny<Exception>(() => boDoc.Update(ds.thongTinNen));
+            Assert.Equal(1L, Dem("SELECT COUNT(*) FROM DangKyLopHoc WHERE MaSinhVien = 'SV002' AND MaLopHoc = 'LH001A'"));
+        }
     }
 }
