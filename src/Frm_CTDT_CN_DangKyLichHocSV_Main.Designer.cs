@@ -20,7 +20,8 @@ namespace CTDT_CN_DangKyLichHocSV
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_CTDT_CN_DangKyLichHocSV_Main));
             this.barButtonItem_naplai = new DevExpress.XtraBars.Bar();
-            this.barManager2 = new DevExpress.XtraBars.BarManager();
+            this.components = new System.ComponentModel.Container();
+            this.barManager2 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar5 = new DevExpress.XtraBars.Bar();
             this.bar4 = new DevExpress.XtraBars.Bar();
             this.barButtonItem_Xoa = new DevExpress.XtraBars.BarButtonItem();

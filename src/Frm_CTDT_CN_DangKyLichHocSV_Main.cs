@@ -104,9 +104,11 @@ namespace CTDT_CN_DangKyLichHocSV
                 // Modal; the grid is not refilled afterwards, so registrations made in the dialog
                 // show only after the form is opened again.
                 f.ShowDialog();  
+                f.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, DanhMuc.thongBao);
             }
         }
         #endregion

@@ -109,12 +109,14 @@ namespace CTDT_CN_DangKyLichHocSV
                 _danhSachTenMonTuChon = new List<string>();
 
                 // The last argument is passed straight to Fill_thongTinKhoa. Any exception here,
-                // or in the list setup above it, is swallowed and the form still opens.
+                // or in the list setup above it, is shown and the form still opens.
                 this.phongBanTableAdapter.Fill_thongTinKhoa(this.qLTDHDataSet.PhongBan, true);
                 
             }
-            catch
-            {}
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, DanhMuc.thongBao);
+            }
        
         }
         public int kiemTra(int _khoa, int _nganh, int _lop, int _sinhVien)
@@ -133,8 +135,8 @@ namespace CTDT_CN_DangKyLichHocSV
             bool danhDau = false;
             try
             {
-                // A null EditValue makes ToString throw. The empty catch then skips the dependent
-                // Fill, and _khoaFlag keeps its old value.
+                // A null EditValue makes ToString throw. The first catch then skips the dependent
+                // Fill, and _khoaFlag keeps its old value; any other failure is shown.
                 _khoa = this.comboBoxEdit_khoa.EditValue.ToString();
                 danhDau = (_khoa != "");
                 if (danhDau != false)
@@ -143,8 +145,10 @@ namespace CTDT_CN_DangKyLichHocSV
                     this.nganhTableAdapter.Fill_thongTinNganh(this.qLTDHDataSet.Nganh, _khoa);
                 }
             }
-            catch
-            {}
+            catch (NullReferenceException)
+            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message, DanhMuc.thongBao); }
           
         }
         private void comboBoxEdit_nganh_EditValueChanged_1(object sender, EventArgs e)
@@ -161,8 +165,10 @@ namespace CTDT_CN_DangKyLichHocSV
                     this.lopTableAdapter.Fill_thongTinLop(this.qLTDHDataSet.Lop, _nganh);
                 }
             }
-            catch
+            catch (NullReferenceException)
             { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message, DanhMuc.thongBao); }
      
              
         }
@@ -180,8 +186,10 @@ namespace CTDT_CN_DangKyLichHocSV
                     this.sinhVienTableAdapter.Fill_thongTinSinhVien(this.qLTDHDataSet.SinhVien, _lop);
                 }
             }
-            catch
+            catch (NullReferenceException)
             { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message, DanhMuc.thongBao); }
 
            
         }
@@ -217,8 +225,8 @@ namespace CTDT_CN_DangKyLichHocSV
                             _danhSachMaMonQuiDinh.Add(tbl_danhSachMonQuiDinh.Rows[i][0].ToString());
                             _danhSachTenMonQuiDinh.Add(tbl_danhSachMonQuiDinh.Rows[i][1].ToString());
                             // A non-numeric credit cell makes Convert.ToInt16 throw. The catch
-                            // below then stops the rest of this method, so the program name and
-                            // groups are not loaded.
+                            // below then shows it and stops the rest of this method, so the
+                            // program name and groups are not loaded.
                             _soTinChiQuiDinh += Convert.ToInt16(tbl_danhSachMonQuiDinh.Rows[i][2].ToString());
                         }
                     }
@@ -260,8 +268,10 @@ namespace CTDT_CN_DangKyLichHocSV
                     }
                 }
             }
-            catch
+            catch (NullReferenceException)
             { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message, DanhMuc.thongBao); }
         }
 
         private void simpleButton_nhomMonTruoc_Click(object sender, EventArgs e)
@@ -362,8 +372,8 @@ namespace CTDT_CN_DangKyLichHocSV
             bool danhDau = (kiemTra(_khoaFlag, _nganhFlag, _lopFlag, _sinhVienFlag) == 1);
             if (danhDau != false)
             {
-                // nếu số tín chỉ chọn nhỏ thì mình kiểm tra tới , nếu không bỏ qua
-                danhDau = _tinChiChon < _soTinChiTuChon;
+                // nếu số tín chỉ chọn không vượt số còn lại thì mình kiểm tra tới , nếu không bỏ qua
+                danhDau = _tinChiChon <= _soTinChiTuChon;
                 if (danhDau != false)
                 {
                     // nếu không tồn tại môn học thì tiếp tục
@@ -414,6 +424,7 @@ namespace CTDT_CN_DangKyLichHocSV
                     // ShowDialog blocks until the next form closes. Only after that is this form
                     // hidden and ThoiKhoaBieu._flag read.
                     frm2.ShowDialog();
+                    frm2.Dispose();
                     this.Hide();
                     // This form closes only when ThoiKhoaBieu._flag is 1 after the dialog returns.
                     // Otherwise it stays hidden.

@@ -114,11 +114,14 @@ namespace CTDT_CN_DangKyLichHocSV.Tests
             DangKyMon("MH008", TraLoi("OK"));
             DangKyMon("MH007", TraLoi("Yes"));
             Assert.Equal("5", Chu("labelControl_tinChiConLai"));
-            DangKyMon("MH010", TraLoi("OK"));
+            DangKyMon("MH010", TraLoi("Yes"));
+            Bam("nhomMonTruoc");
+            Bam("nhomMonTruoc");
+            DangKyMon("MH004", TraLoi("OK"));
             Assert.Equal(new[] { "Bạn có đồng ý chọn môn : Trí tuệ nhân tạo", "Bạn có đồng ý chọn môn : Lập trình Web", "Bạn đã chọn môn này",
-                "Bạn có đồng ý chọn môn : Kiểm thử phần mềm", "Số tín chỉ bạn chọn đã vượt mức cho phép" }, ThongBao);
-            Assert.Equal(new[] { "MH008", "MH006", "MH007" }, form._danhSachMaMonTuChon);
-            Assert.Equal("5", Chu("labelControl_tinChiConLai"));
+                "Bạn có đồng ý chọn môn : Kiểm thử phần mềm", "Bạn có đồng ý chọn môn : Học máy", "Số tín chỉ bạn chọn đã vượt mức cho phép" }, ThongBao);
+            Assert.Equal(new[] { "MH008", "MH006", "MH007", "MH010" }, form._danhSachMaMonTuChon);
+            Assert.Equal("0", Chu("labelControl_tinChiConLai"));
         }
 
         [Fact]

@@ -91,13 +91,14 @@ namespace CTDT_CN_DangKyLichHocSV.Tests
             Assert.Empty(conLai);
         }
 
-        /// <summary>Answers a message box with the button of that text, noting its message.</summary>
+        /// <summary>Answers a message box with the button of that text (closes it if it has none), noting its message.</summary>
         public static Action<Form> TraLoi(string nut)
         {
             return f =>
             {
                 ThongBao.Add((string)f.GetType().GetField("msgbox_text", Moi).GetValue(f));
-                f.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == nut).PerformClick();
+                Button nutBam = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == nut);
+                if (nutBam != null) nutBam.PerformClick(); else f.Close();
             };
         }
 

@@ -359,8 +359,10 @@ namespace DevExpress.XtraBars
     public class BarDockControl : Panel { }
 
     /// <summary>Shows each visible bar as a ToolStrip inside the dock control of its side.</summary>
-    public class BarManager : ISupportInitialize
+    public class BarManager : Component, ISupportInitialize
     {
+        public BarManager(IContainer container) { container.Add(this); }
+
         public List<Bar> Bars { get; } = new List<Bar>();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
         public List<BarItem> Items { get; } = new List<BarItem>();
